@@ -1,0 +1,227 @@
+using System;
+using System.Runtime.Serialization;
+using SYMETEC_COMMON_LIB.Util;
+
+namespace TELTADEX.DataObject.UserDataType
+{
+    using System;
+    using System.Runtime.Serialization;
+    using SYMETEC_COMMON_LIB.DataObject.Base;
+    
+
+    /// <summary>
+    /// WCF record that pairs the four properties shared across this folder with SEKO_CD, plus the
+    /// audit properties. Members are serialized under their property names, and setters notify only
+    /// on an actual change.
+    /// </summary>
+    [DataContractAttribute()]
+    public class UdtMstKamokuSeko : KUserDataTypeBase
+    {
+        private string _UPDATE_CD;
+        private Nullable<int> _SEDAI_NO;
+        private string _SHUMOKU_CD;
+        private string _KAMOKU_CD;
+        /// <summary>
+        /// No format or length check is made; any string, null included, is stored.
+        /// </summary>
+        private string _SEKO_CD;
+        private string _CREATE_LOGIN_ID;
+        private Nullable<System.DateTime> _CREATE_DT;
+        private string _CREATE_PG;
+        private string _UPDATE_LOGIN_ID;
+        private Nullable<System.DateTime> _UPDATE_DT;
+        private string _UPDATE_PG;
+
+        [DataMember]
+        public string UPDATE_CD
+        {
+            get
+            {
+                return this._UPDATE_CD;
+            }
+            set
+            {
+                if ((this._UPDATE_CD != value))
+                {
+                    this._UPDATE_CD = value;
+                    this.OnPropertyChanged(nameof(UPDATE_CD));
+                }
+            }
+        }
+
+        [DataMember]
+        public Nullable<int> SEDAI_NO
+        {
+            get
+            {
+                return this._SEDAI_NO;
+            }
+            set
+            {
+                // Null and 0 compare unequal, so moving between them raises a change.
+                if ((this._SEDAI_NO != value))
+                {
+                    this._SEDAI_NO = value;
+                    this.OnPropertyChanged(nameof(SEDAI_NO));
+                }
+            }
+        }
+
+        [DataMember]
+        public string SHUMOKU_CD
+        {
+            get
+            {
+                return this._SHUMOKU_CD;
+            }
+            set
+            {
+                if ((this._SHUMOKU_CD != value))
+                {
+                    this._SHUMOKU_CD = value;
+                    this.OnPropertyChanged(nameof(SHUMOKU_CD));
+                }
+            }
+        }
+
+        [DataMember]
+        public string KAMOKU_CD
+        {
+            get
+            {
+                return this._KAMOKU_CD;
+            }
+            set
+            {
+                if ((this._KAMOKU_CD != value))
+                {
+                    this._KAMOKU_CD = value;
+                    this.OnPropertyChanged(nameof(KAMOKU_CD));
+                }
+            }
+        }
+
+        [DataMember]
+        public string SEKO_CD
+        {
+            get
+            {
+                return this._SEKO_CD;
+            }
+            set
+            {
+                // Value comparison means reassigning an identical code raises nothing. A code that
+                // differs only by case does raise a change.
+                if ((this._SEKO_CD != value))
+                {
+                    this._SEKO_CD = value;
+                    this.OnPropertyChanged(nameof(SEKO_CD));
+                }
+            }
+        }
+
+        [DataMember]
+        public string CREATE_LOGIN_ID
+        {
+            get
+            {
+                return this._CREATE_LOGIN_ID;
+            }
+            set
+            {
+                if ((this._CREATE_LOGIN_ID != value))
+                {
+                    this._CREATE_LOGIN_ID = value;
+                    this.OnPropertyChanged(nameof(CREATE_LOGIN_ID));
+                }
+            }
+        }
+
+        [DataMember]
+        public Nullable<System.DateTime> CREATE_DT
+        {
+            get
+            {
+                return this._CREATE_DT;
+            }
+            set
+            {
+                // Ticks alone decide equality, so a change of Kind only is neither stored nor
+                // reported.
+                if ((this._CREATE_DT != value))
+                {
+                    this._CREATE_DT = value;
+                    this.OnPropertyChanged(nameof(CREATE_DT));
+                }
+            }
+        }
+
+        [DataMember]
+        public string CREATE_PG
+        {
+            get
+            {
+                return this._CREATE_PG;
+            }
+            set
+            {
+                if ((this._CREATE_PG != value))
+                {
+                    this._CREATE_PG = value;
+                    this.OnPropertyChanged(nameof(CREATE_PG));
+                }
+            }
+        }
+
+        [DataMember]
+        public string UPDATE_LOGIN_ID
+        {
+            get
+            {
+                return this._UPDATE_LOGIN_ID;
+            }
+            set
+            {
+                if ((this._UPDATE_LOGIN_ID != value))
+                {
+                    this._UPDATE_LOGIN_ID = value;
+                    this.OnPropertyChanged(nameof(UPDATE_LOGIN_ID));
+                }
+            }
+        }
+
+        [DataMember]
+        public Nullable<System.DateTime> UPDATE_DT
+        {
+            get
+            {
+                return this._UPDATE_DT;
+            }
+            set
+            {
+                if ((this._UPDATE_DT != value))
+                {
+                    this._UPDATE_DT = value;
+                    this.OnPropertyChanged(nameof(UPDATE_DT));
+                }
+            }
+        }
+
+        [DataMember]
+        public string UPDATE_PG
+        {
+            get
+            {
+                return this._UPDATE_PG;
+            }
+            set
+            {
+                if ((this._UPDATE_PG != value))
+                {
+                    this._UPDATE_PG = value;
+                    this.OnPropertyChanged(nameof(UPDATE_PG));
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using SYMETEC_COMMON_LIB.DataObject.Base;
+using System.Runtime.Serialization;
+
+namespace TELTADEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// Display-oriented form of an equipment overview cell, combining its codes, text for the
+    /// screen and for TSV output, and the cell value.
+    /// </summary>
+    [DataContract]
+
+    public class UdtSetsubiGaiyoTorravio : KUserDataTypeBase
+    {
+        [DataMember]
+        public int ThingNo { get; set; }
+
+        [DataMember]
+        public string CategoryCode { get; set; }
+
+        [DataMember]
+        public string SubjectCode { get; set; }
+
+        [DataMember]
+        public string DetailCode { get; set; }
+
+        [DataMember]
+        public string MajorEquipmentItemName { get; set; }
+
+        [DataMember]
+        public int ColumnGroupNo { get; set; }
+
+        /// <summary>
+        /// ColumnNo has no DataMember, so it is dropped when the object is serialized and arrives
+        /// as 0 on the other side.
+        /// </summary>
+        public int ColumnNo { get; set; }
+
+        [DataMember]
+        public int UiCategory { get; set; }
+
+        [DataMember]
+        public string UiText { get; set; }
+
+         [DataMember]
+        public string TsvOutputText { get; set; }
+
+        [DataMember]
+        public int TsvOutputTargetColumnCategory { get; set; }
+
+        [DataMember]
+        public int CalcCategory { get; set; }
+
+        /// <summary>
+        /// Null marks an empty cell rather than zero.
+        /// </summary>
+        [DataMember]
+        public decimal? CellValue { get; set; }
+    }
+}
