@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using SYMETEC_COMMON_LIB.DataObject.Cache;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 
 namespace TELTADEX.DataObject.DObject

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 
-using SYMETEC_COMMON_LIB.DataObject.Cache;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 
 namespace TELTADEX.DataObject.DObject

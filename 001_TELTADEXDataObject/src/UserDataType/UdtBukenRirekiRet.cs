@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 
-using SYMETEC_COMMON_LIB;
 
 namespace TELTADEX.DataObject.UserDataType
 {

@@ -1,4 +1,3 @@
-using TELTADEX.Common;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using System;
 using System.Diagnostics.CodeAnalysis;

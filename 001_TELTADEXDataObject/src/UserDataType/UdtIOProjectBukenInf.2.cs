@@ -12,7 +12,6 @@ namespace TELTADEX.DataObject.UserDataType
     /// <summary>
     /// Udt案件物件情報用紐付(UdtIOPrijectBukenInf)
     /// </summary>
-    [DataContractAttribute]
     public  partial class UdtIOProjectBukenInf : KUserDataTypeBase
     {
         /// <summary>

@@ -1,5 +1,4 @@
 using SYMETEC_COMMON_LIB.Utility;
-using SYMETEC_COMMON_LIB.DataComponent;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 
 namespace TELTADEX.DataObject.UserDataType

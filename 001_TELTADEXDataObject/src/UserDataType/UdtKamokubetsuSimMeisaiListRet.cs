@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SYMETEC_COMMON_LIB.Common;
-using SYMETEC_COMMON_LIB.DataObject.Attribute;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 
 namespace TELTADEX.DataObject.UserDataType

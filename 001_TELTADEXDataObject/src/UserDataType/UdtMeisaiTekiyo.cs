@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;                             //追加した
 using SYMETEC_COMMON_LIB.DataObject.Base;
-using SYMETEC_COMMON_LIB.GlobalCommonData;
-using SYMETEC_COMMON_LIB.Mathmatics;
 
 namespace TELTADEX.DataObject.UserDataType
 {

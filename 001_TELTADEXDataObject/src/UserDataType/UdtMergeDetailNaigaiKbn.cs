@@ -1,4 +1,3 @@
-using SYMETEC_COMMON_LIB.DataObject.Attribute;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using System;
 using System.Runtime.Serialization;

@@ -1,9 +1,6 @@
 namespace TELTADEX.DataObject.UserDataType {
     using System;
-    using TELTADEX.DataObject.DataAccess;
-    using TELTADEX.Common;
     using SYMETEC_COMMON_LIB.DataObject.Base;
-    using System.Data.Entity.Core.Objects;
     using System.Runtime.Serialization;
 
     /// <summary>

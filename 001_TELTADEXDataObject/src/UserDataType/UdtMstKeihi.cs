@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SYMETEC_COMMON_LIB.Util;
 
 namespace TELTADEX.DataObject.UserDataType
 {

@@ -6,9 +6,6 @@ using System.Xml.Serialization;
 
 using System.Runtime.Serialization;
 
-using SYMETEC_COMMON_LIB.CommonLogic;
-using SYMETEC_COMMON_LIB.DataAccess;
-using SYMETEC_COMMON_LIB.DataObject;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 
 namespace TELTADEX.DataObject.UserDataType

@@ -1,5 +1,4 @@
 using System;
-using SYMETEC_COMMON_LIB.Common;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SYMETEC_COMMON_LIB.DataObject.Base;
-using SYMETEC_COMMON_LIB.CommonProcess;
 
 // *******************************************************
 // Name       : 下見積業者情報ユーザ定義クラス

@@ -2,7 +2,6 @@ using SYMETEC_COMMON_LIB.DataObject.Base;
 using System;
 using System.Runtime.Serialization;
 using System.Windows;
-using SYMETEC_COMMON_LIB.DataObject.ExtensionColumn;
 
 namespace TELTADEX.DataObject.UserDataType
 {

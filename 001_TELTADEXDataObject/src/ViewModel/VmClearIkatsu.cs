@@ -2,13 +2,9 @@ using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using TELTADEX.DataObject.UserDataType;
-using TELTADEX.DataObject.Base.DataObjectBase;
 using System.Windows.Threading;
-using K_COMMON_LIB;
 using System.Windows;
-using TELTADEX.DataObject.DataTable;
 using TELTADEX.DataObject.ViewModel;
-using TELTADEX.Application_Common;
 
 namespace TELTADEX.DataObject.ViewModel
 {

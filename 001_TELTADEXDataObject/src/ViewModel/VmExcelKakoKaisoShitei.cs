@@ -3,10 +3,6 @@ using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 using TELTADEX.DataObject.UserDataType;
 using SYMETEC_COMMON_LIB.DataObject.Base;
-using SYMETEC_COMMON_LIB.DataAccess;
-using SYMETEC_COMMON_LIB.SymetecLogger;
-using SYMETEC_COMMON_LIB.Utilities;
-using SYMETEC_COMMON_LIB.Common;
 
 namespace TELTADEX.DataObject.ViewModel
 {

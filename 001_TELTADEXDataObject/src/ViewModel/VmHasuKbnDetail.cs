@@ -1,4 +1,3 @@
-using TELTADEX.DataObject.Base;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using System.Runtime.Serialization;
 

@@ -6,7 +6,6 @@ using System.Windows;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using System.Runtime.Serialization;
 using TELTADEX.DataObject.UserDataType;
-using TELTADEX.Util.Ext;
 
 namespace TELTADEX.DataObject.ViewModel
 {

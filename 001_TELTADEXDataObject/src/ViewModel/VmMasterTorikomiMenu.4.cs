@@ -2,11 +2,6 @@ using System;
 using System.Data.Common;
 using TELTADEX.DataObject.UserDataType;
 using SYMETEC_COMMON_LIB.DataObject.Base;
-using SYMETEC_COMMON_LIB.DataAccess;
-using SYMETEC_COMMON_LIB.SymetecLogger;
-using SYMETEC_COMMON_LIB.Utilities;
-using SYMETEC_COMMON_LIB.Common;
-using Common = SYMETEC_COMMON_LIB.Common;
 
 namespace TELTADEX.DataObject.ViewModel
 {

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Runtime.Serialization;
-using SYMETEC_COMMON_LIB.DataAccess;
-using SYMETEC_COMMON_LIB.SymetecLogger;
-using SYMETEC_COMMON_LIB.Utilities;
-using SYMETEC_COMMON_LIB.Common;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using TELTADEX.DataObject.UserDataType;
 

@@ -1,8 +1,6 @@
 using System.Data.Common;
 using System.Runtime.Serialization;
-using SYMETEC_COMMON_LIB.Common;
 using SYMETEC_COMMON_LIB.DataObject.Base;
-using TELTADEX.Utilities;
 
 namespace TELTADEX.DataObject.ViewModel
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Windows;
 
-using SYMETEC_COMMON_LIB;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using TELTADEX.DataObject.UserDataType;
 using TELTADEX.DataObject.WebService;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using System.Runtime.Serialization;
 using System.Windows;
-using TELTADEX.DataObject.DbData;
 
 namespace TELTADEX.DataObject.ViewModel
 {

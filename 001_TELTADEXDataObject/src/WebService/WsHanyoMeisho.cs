@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using SYMETEC_COMMON_LIB.Common;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using SYMETEC_COMMON_LIB.DataObject.UserDataType;
 

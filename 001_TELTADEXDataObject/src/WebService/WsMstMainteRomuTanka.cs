@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using TELTADEX.Constant;
 using System.ServiceModel;
-using SYMETEC_COMMON_LIB.Configuration;
 using TELTADEX.DataObject.UserDataType;
 namespace TELTADEX.DataObject.WebService
 {

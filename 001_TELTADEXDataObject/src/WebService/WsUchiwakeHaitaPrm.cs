@@ -2,7 +2,6 @@ using System;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 using TELTADEX.Constant;
 using System.ServiceModel;
-using SYMETEC_COMMON_LIB.Configuration;
 using TELTADEX.DataObject.UserDataType;
 using SYMETEC_COMMON_LIB.DataObject.UserDataType;
 namespace TELTADEX.DataObject.WebService

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using TELTADEX.DataObject.UserDataType;
-using SYMETEC_COMMON_LIB.Operation;
 using SYMETEC_COMMON_LIB.Utility;
 
 namespace TELTADEX.Utility

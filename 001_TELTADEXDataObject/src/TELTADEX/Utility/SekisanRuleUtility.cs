@@ -1,5 +1,4 @@
 using System;
-using SYMETEC_COMMON_LIB.DataObject.DbKey;
 
 namespace TELTADEX.Utility
 {

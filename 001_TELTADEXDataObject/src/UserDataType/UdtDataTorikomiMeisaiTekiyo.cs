@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using SYMETEC_COMMON_LIB.DataObject.Base;
+
+namespace TELTADEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// データ取込 明細摘要
+    /// </summary>
+    [DataContract]
+    public class UdtDataTorikomiMeisaiTekiyo : KUserDataTypeBase
+    {
+    }
+}

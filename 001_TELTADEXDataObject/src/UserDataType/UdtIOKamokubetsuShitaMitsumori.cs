@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using SYMETEC_COMMON_LIB.DataObject.Base;
+
+namespace TELTADEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// 科目別下見積
+    /// </summary>
+    [DataContract]
+    public class UdtIOKamokubetsuShitaMitsumori : KUserDataTypeBase
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using SYMETEC_COMMON_LIB.DataObject.Base;
+
+namespace TELTADEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// 端数区分ﾏｽﾀ
+    /// </summary>
+    [DataContract]
+    public class UdtMstHasuKbn : KUserDataTypeBase
+    {
+    }
+}

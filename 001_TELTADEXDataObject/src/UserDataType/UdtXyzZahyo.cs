@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using SYMETEC_COMMON_LIB.DataObject.Base;
+
+namespace TELTADEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// XYZ座標
+    /// </summary>
+    [DataContract]
+    public class UdtXyzZahyo : KUserDataTypeBase
+    {
+    }
+}

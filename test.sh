@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Builds the solution and runs the tests under Mono; exits non-zero on any failure.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build TELTADEX.sln -c Release
+PACKAGES="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')"
+mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+  tests/TELTADEX.Tests/bin/Release/net48/TELTADEX.Tests.dll
