@@ -197,7 +197,7 @@ namespace TELTADEX.DataObject.Ifc
                         // 255.
                         case 9:
                             // Only one byte is written per \S\ sequence, so a lone byte stays in
-                            // cutList until a second one joins it.
+                            // cutList until a second one joins it or the text ends.
                             cutList.Add(Convert.ToByte(dataAry[idx] + 128));
                             if (cutList.Count > 1)
                             {
@@ -215,6 +215,7 @@ namespace TELTADEX.DataObject.Ifc
                 }
             }
 
+            rtnText = rtnText + Encoding.GetEncoding(932).GetString(cutList.ToArray());
             return rtnText;
         }
 
@@ -283,14 +284,14 @@ namespace TELTADEX.DataObject.Ifc
                         }
                         else
                         {
-                            // This counts the run of quotes going backwards, toggling ctr between
+                            // This counts the quotes after the opening one backwards, toggling ctr between
                             // 0 and 1 for each quote that is not escaped. An even count means the
                             // quotes pair up as escapes, so the current quote ends the string. For
                             // example, three quotes before this one give ctr = 1, which returns
                             // false.
                             int ctr = 0;
 
-                            for (int wkIndex = index - 1; wkIndex > -1; wkIndex--)
+                            for (int wkIndex = index - 1; wkIndex > strStartIndex; wkIndex--)
                             {
                                 if (dataAry[wkIndex] != 39)
                                 {

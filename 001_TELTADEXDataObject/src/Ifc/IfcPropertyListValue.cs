@@ -70,7 +70,6 @@ namespace TELTADEX.DataObject.Ifc
                                         valueAry2.Add("");
                                         break;
                                     case 1:
-                                        valueAry2.Add(value);
                                         text3 = Encoding.GetEncoding(932).GetString(valueAry.ToArray());
                                         // Both .T. and .U. map to "True". Any other content maps
                                         // to "False".
@@ -182,11 +181,15 @@ namespace TELTADEX.DataObject.Ifc
                             // '
                             text_pos = i;
                             continue;
-                        // While bracket is set, commas between list items do not advance position.
+                        // While bracket is set, commas between list items do not advance position;
+                        // they start a new item with a fresh type keyword and value.
                         case 44:
                             // ,
                             if (bracket)
                             {
+                                valtype = 0;
+                                text2.Clear();
+                                valueAry.Clear();
                                 continue;
                             }
                             position++;
