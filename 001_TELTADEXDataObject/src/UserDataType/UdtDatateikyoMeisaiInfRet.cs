@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 
@@ -6,6 +7,7 @@ namespace TELTADEX.DataObject.UserDataType
     /// <summary>
     /// データ提供 明細情報の取得結果
     /// </summary>
+    [Serializable]
     [DataContract]
     public class UdtDatateikyoMeisaiInfRet : KUserDataTypeBase
     {

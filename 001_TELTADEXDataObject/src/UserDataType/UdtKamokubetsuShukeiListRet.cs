@@ -35,6 +35,7 @@ namespace TELTADEX.DataObject.UserDataType
             this._TANKA = udt._TANKA;
             this._SHUKEI_KG = udt._SHUKEI_KG;
             this._BIKO_NM = udt._BIKO_NM;
+            this._MEISAI_BIKO = udt._MEISAI_BIKO;
             this._MEISAI_COMMENT_COLOR = udt._MEISAI_COMMENT_COLOR;
             this._MEISAI_COMMENT_COLOR_2 = udt._MEISAI_COMMENT_COLOR_2;
         }

@@ -1,0 +1,75 @@
+using System;
+using System.ComponentModel;
+using TELTADEX.DataObject.Ifc;
+using TELTADEX.DataObject.UserDataType;
+using TELTADEX.DataObject.WebService;
+using Xunit;
+using static TELTADEX.Tests.Udt.Records;
+
+namespace TELTADEX.Tests.Udt
+{
+    /// <summary>U1 change notice, U2 records carried over the service.</summary>
+    public class WireTests
+    {
+        [Fact]
+        public void U1_SetterNotifiesItsOwnNameOnlyOnARealChange()
+        {
+            var tekiyo = new UdtIOMeisaiTekiyo();
+            var raised = Listen(tekiyo);
+
+            tekiyo.TEKIYO_NM = "防水";
+            tekiyo.TEKIYO_NM = "防水";
+            tekiyo.MEISAI_NO = 10;
+            tekiyo.MEISAI_NO = 10;
+            tekiyo.TEKIYO_NM = null;
+
+            Assert.Equal(new[] { "TEKIYO_NM", "MEISAI_NO", "TEKIYO_NM" }, raised);
+        }
+
+        [Theory]
+        [InlineData(typeof(UdtIOMeisaiDetail))]
+        [InlineData(typeof(UdtIOProjectBukenInf))]
+        [InlineData(typeof(UdtIOProjectBukenInf_List))]
+        [InlineData(typeof(UdtBukenInf))]
+        [InlineData(typeof(UdtProjectInf))]
+        [InlineData(typeof(UdtIOUchiwakeInf))]
+        [InlineData(typeof(UdtIOUchiwakeDetail))]
+        [InlineData(typeof(UdtIOMeisaiDetailWithPath))]
+        public void U2_RecordWithAListenerCrossesTheWireWhole(Type type)
+        {
+            var record = Filled(type);
+            Listen((INotifyPropertyChanged)record);
+
+            Assert.Empty(Unequal(record, OverTheWire(record, type)));
+        }
+
+        [Fact]
+        public void U2_MessageCarriesItsUdtListsButNotItsUnmarkedOnes()
+        {
+            var message = new WsDatateikyoRet
+            {
+                UchiwakeTekiyoRetList = new[] { new UdtDatateikyoUchiwakeTekiyoRet { UCHIWAKE_NO = 15, TEKIYO_NM = "防水" } },
+                MstTaniList = new[] { new UdtMstTani() },
+            };
+
+            var received = OverTheWire(message);
+
+            var tekiyo = Assert.Single(received.UchiwakeTekiyoRetList);
+            Assert.Equal(15, tekiyo.UCHIWAKE_NO);
+            Assert.Equal("防水", tekiyo.TEKIYO_NM);
+            Assert.Null(received.MstTaniList);
+        }
+
+        [Fact]
+        public void U2_SerializableRecordWithAListenerCopiesByBinaryFormatter()
+        {
+            var romu = new UdtDatateikyoUchiwakeRomuInfRet { UCHIWAKE_NO = 15, KOSU_SHUBETSU_NM = "普通作業員" };
+            Listen(romu);
+
+            var copy = (UdtDatateikyoUchiwakeRomuInfRet)romu.DeepCopy();
+
+            Assert.NotSame(romu, copy);
+            Assert.Empty(Unequal(romu, copy));
+        }
+    }
+}
