@@ -99,7 +99,8 @@ namespace TELTADEX.DataObject.ViewModel
             set
             {
                 // Assigning the same instance again does nothing. Assigning null installs an empty
-                // collection, so AllMeisaiData is never null after it has been set.
+                // collection, so AllMeisaiData is never null after it has been set. The group index
+                // is rebuilt from the rows already in the assigned collection.
                 if (ReferenceEquals(value, _AllMeisaiData)) return;
                 if (_AllMeisaiData != null)
                 {
@@ -107,6 +108,7 @@ namespace TELTADEX.DataObject.ViewModel
                 }
                 _AllMeisaiData = value ?? new ObservableCollection<VmOneClickLCADisp>();
                 _AllMeisaiData.CollectionChanged += AllMeisaiData_CollectionChanged;
+                AllMeisaiData_CollectionChanged(_AllMeisaiData, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
                 base.OnPropertyChanged("AllMeisaiData");
             }
         }
@@ -117,13 +119,11 @@ namespace TELTADEX.DataObject.ViewModel
         VmOneClickLCADisp dummy = new VmOneClickLCADisp();
 
         /// <summary>
-        /// The setter already attaches the handler, and the explicit line below attaches it a
-        /// second time, so the handler runs twice for every change to this first collection.
+        /// The setter attaches the collection handler.
         /// </summary>
         public VmOneClickLCASetting()
         {
             AllMeisaiData = new ObservableCollection<VmOneClickLCADisp>();
-            AllMeisaiData.CollectionChanged += AllMeisaiData_CollectionChanged;
         }
 
         /// <summary>
@@ -252,25 +252,28 @@ namespace TELTADEX.DataObject.ViewModel
                 {
                     this._SelectedRowTaishoFlg = value;
                     this.OnPropertyChanged("SelectedRowTaishoFlg");
-                    this.checkTaishoFlg(value);
+                    this.checkTaishoFlg(value, this.SelectedItemMainRow);
                 }
             }
         }
 
         /// <summary>
-        /// Copies the flag to every row in the group of the selected main row. Assigning
-        /// SelectedRowTaishoFlg afterwards does not call this method again, because the setter only
-        /// runs when the value has changed.
+        /// Copies the flag to every row in the group of the given row. Null is taken as false,
+        /// as the rows store it. SelectedRowTaishoFlg follows only when that group is the selected
+        /// line's; assigning it then does not call this method again, because the setter only runs
+        /// when the value has changed.
         /// </summary>
-        private void checkTaishoFlg(Nullable<bool> flg)
+        private void checkTaishoFlg(Nullable<bool> flg, UdtOneClickLCASetting row)
         {
-            var groupRows = this.GetGroup(this.SelectedItemMainRow);
+            flg = flg == true;
+            var groupRows = this.GetGroup(row);
             for (int r = 0; r < groupRows.Count; r++)
             {
                 groupRows[r].LCA_TAISHO = flg;
             }
 
-            this.SelectedRowTaishoFlg = flg;
+            if (ReferenceEquals(groupRows, this.GetGroup(this.SelectedItemMainRow)))
+                this.SelectedRowTaishoFlg = flg;
         }
 
 
@@ -907,7 +910,7 @@ namespace TELTADEX.DataObject.ViewModel
             // before the update code is set.
             if (e.PropertyName == CommonUtility.GetPropertyName(() => dummy.LCA_TAISHO))
             {
-                checkTaishoFlg(item.LCA_TAISHO);
+                checkTaishoFlg(item.LCA_TAISHO, item);
             }
             //変更された内容による更新種別の設定
             if (e.PropertyName == CommonUtility.GetPropertyName(() => dummy.LCA_ATSU_HENKO)
