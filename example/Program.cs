@@ -15,7 +15,7 @@ namespace Example
         private static void Main()
         {
             Console.WriteLine("GetMeishoOrBiko: " + FileImportUtility.GetMeishoOrBiko("配管工事\r\n屋内", null, 32).Replace("\r\n", " / "));
-            Console.WriteLine("IsExpression(\"1.5*(2+3)\"): " + FileImportUtility.IsExpression("1.5*(2+3)"));
+            Console.WriteLine("IsExpression(\"1.5*3\"): " + FileImportUtility.IsExpression("1.5*3"));
 
             var io = new UdtIOProjectBukenInf { BUKEN_NO = 7, TATEMONO_YOUTO_NM_1 = "事務所", USE_LOGIN_ID = "u01" };
             var buken = new UdtBukenInf(io);
