@@ -1,4 +1,5 @@
 using TELTADEX.DataObject.DObject;
+using TELTADEX.DataObject.Ifc;
 using Xunit;
 
 namespace TELTADEX.Tests.DObject
@@ -10,7 +11,7 @@ namespace TELTADEX.Tests.DObject
         {
             var row = new DObjCompassFileWorkDT { MEISHO_UE = "x", Gyo_No = 3, Error_Su = 1 };
 
-            var copy = BinaryCopy.Of(row);
+            var copy = (DObjCompassFileWorkDT)row.DeepCopy();
 
             Assert.Equal("x", copy.MEISHO_UE);
             Assert.Equal(3, copy.Gyo_No);

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using System.IO;
-using System.Runtime.Serialization;
 using TELTADEX.DataObject.DObject;
 using TELTADEX.DataObject.UserDataType;
+using TELTADEX.Tests.Udt;
 using Xunit;
 
 namespace TELTADEX.Tests.DObject
@@ -24,11 +23,7 @@ namespace TELTADEX.Tests.DObject
             state.meisaiNoList.AddRange(new long[] { 10, 11 });
             state.spreadMeisaiDb.Add(new UdtReadMeisaiAll());
 
-            var serializer = new DataContractSerializer(typeof(DObjMeisaiUndoRedo));
-            var stream = new MemoryStream();
-            serializer.WriteObject(stream, state);
-            stream.Position = 0;
-            var back = (DObjMeisaiUndoRedo)serializer.ReadObject(stream);
+            var back = Records.OverTheWire(state);
 
             Assert.Equal(2, back.curIdx);
             Assert.Equal(3, back.lastSortIdx);

@@ -1,4 +1,5 @@
 using TELTADEX.DataObject.DObject;
+using TELTADEX.DataObject.Ifc;
 using TELTADEX.DataObject.ViewModel;
 using Xunit;
 
@@ -14,7 +15,7 @@ namespace TELTADEX.Tests.DObject
 
             save.Node.Add(new VmOkiniiriItem());
 
-            Assert.Single(BinaryCopy.Of(save).Node);
+            Assert.Single(((DObjOkiniiriSave)save.DeepCopy()).Node);
         }
     }
 }
