@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 using SYMETEC_COMMON_LIB.DataObject.Base;
 
@@ -6,6 +7,7 @@ namespace TELTADEX.DataObject.UserDataType
     /// <summary>
     /// XYZ座標
     /// </summary>
+    [Serializable]
     [DataContract]
     public class UdtXyzZahyo : KUserDataTypeBase
     {

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using TELTADEX.DataObject.DObject;
 using TELTADEX.DataObject.Ifc;
+using TELTADEX.DataObject.UserDataType;
 using Xunit;
 
 namespace TELTADEX.Tests.DObject
@@ -16,6 +18,25 @@ namespace TELTADEX.Tests.DObject
             Assert.Equal("x", copy.MEISHO_UE);
             Assert.Equal(3, copy.Gyo_No);
             Assert.Equal(1, copy.Error_Su);
+        }
+
+        [Fact]
+        public void D7_SetsubiIfcRowWithPointsSurvivesABinaryCopy()
+        {
+            var point = new UdtXyzZahyo();
+            var row = new DObjSetsubiIfcFileWork
+            {
+                Meisho = "duct", Suryo = 4, IfcType = 2,
+                ConnectingPoint1 = point, Cp = new List<UdtXyzZahyo> { point },
+            };
+
+            var copy = (DObjSetsubiIfcFileWork)row.DeepCopy();
+
+            Assert.Equal("duct", copy.Meisho);
+            Assert.Equal(4, copy.Suryo);
+            Assert.NotNull(copy.ConnectingPoint1);
+            Assert.NotSame(point, copy.ConnectingPoint1);
+            Assert.NotSame(point, Assert.Single(copy.Cp));
         }
     }
 }
