@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using TELTADEX.DataObject.Ifc;
 using TELTADEX.DataObject.UserDataType;
+using TELTADEX.DataObject.ViewModel;
 using TELTADEX.DataObject.WebService;
 using Xunit;
 using static TELTADEX.Tests.Udt.Records;
@@ -58,6 +59,23 @@ namespace TELTADEX.Tests.Udt
             Assert.Equal(15, tekiyo.UCHIWAKE_NO);
             Assert.Equal("防水", tekiyo.TEKIYO_NM);
             Assert.Null(received.MstTaniList);
+        }
+
+        [Fact]
+        public void U2_SystemMasterImportCarriesItsBehaviourSettings()
+        {
+            var message = new WsSystemMstImport
+            {
+                nishiBehaviorSettings = new[]
+                {
+                    new UdtZennomexBehaviorSettings { TANKA_SAIYO_COMMENT_SETTEI_Value = TANKA_SAIYO_COMMENT_SETTEI.KUHAKU, NOT_EDIT_TWO_REC = true },
+                },
+            };
+
+            var settings = Assert.Single(OverTheWire(message).nishiBehaviorSettings);
+
+            Assert.Equal(TANKA_SAIYO_COMMENT_SETTEI.KUHAKU, settings.TANKA_SAIYO_COMMENT_SETTEI_Value);
+            Assert.True(settings.NOT_EDIT_TWO_REC);
         }
 
         [Fact]
