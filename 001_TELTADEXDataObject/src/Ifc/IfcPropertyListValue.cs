@@ -47,8 +47,8 @@ namespace TELTADEX.DataObject.Ifc
             {
                 if (text_pos > -1)
                 {
-                    // A value is appended only when a quoted string closes at position 2, so each
-                    // quoted item adds one entry.
+                    // A quoted string closing at position 2 appends one entry. Unquoted items are
+                    // appended when their ')' is read.
                     if (Function.IsIfcTextEnd(dataAry, text_pos, i))
                     {
                         switch (position)
@@ -161,6 +161,25 @@ namespace TELTADEX.DataObject.Ifc
                             // inside the list.
                             if (position == 2)
                             {
+                                if (valtype >= 1 && valtype <= 3)
+                                {
+                                    text3 = Encoding.GetEncoding(932).GetString(valueAry.ToArray());
+                                    if (valtype != 1)
+                                    {
+                                        valueAry2.Add(text3);
+                                    }
+                                    else if (text3 == ".T." || text3 == ".U.")
+                                    {
+                                        valueAry2.Add("True");
+                                    }
+                                    else
+                                    {
+                                        valueAry2.Add("False");
+                                    }
+                                }
+                                valueAry.Clear();
+                                text2.Clear();
+                                valtype = 0;
                                 if (i + 1 < dataAry.Count() - 1)
                                 {
                                     if (dataAry[i + 1] == 41)
@@ -225,7 +244,7 @@ namespace TELTADEX.DataObject.Ifc
             this.GlobalId = id;
             this.Type = Convert.ToInt32(IfcType.IfcPropertyListValue);
             this._name = name;
-            // The result is empty when attribute 2 contains no quoted string.
+            // The result is empty when attribute 2 contains no typed value.
             this._value = valueAry2.ToArray();
         }
 

@@ -92,7 +92,8 @@ namespace TELTADEX.Tests.Ifc
 
         [Theory]
         [InlineData("('Materials',$,(IFCLABEL('a'),IFCLABEL('b')),$)", new[] { "a", "b" })]
-        [InlineData("('Materials',$,(IFCINTEGER(1),IFCLABEL('x')),$)", new[] { "x" })]
+        [InlineData("('Materials',$,(IFCINTEGER(1),IFCLABEL('x')),$)", new[] { "1", "x" })]
+        [InlineData("('Materials',$,(IFCBOOLEAN(.T.),IFCBOOLEAN(.F.)),$)", new[] { "True", "False" })]
         [InlineData("('Materials',$,$,$)", new string[0])]
         public void IfcPropertyListValue(string attrs, string[] values)
         {
