@@ -593,11 +593,11 @@ namespace TELTADEX.DataObject.UserDataType
         }
 
         /// <summary>
-        /// HIJU_CATEGORY_ID carries no [DataMember], so under DataContract serialization it is not
-        /// sent between client and server; a received UdtMstLcaHijuCategory has this property null
-        /// whatever the sender set. Every other property in these four classes is marked, so adding
-        /// or removing the attribute here changes the wire contract.
+        /// HIJU_CATEGORY_ID carries [DataMember], so under DataContract serialization it is sent
+        /// between client and server like every other property in these four classes; removing the
+        /// attribute here changes the wire contract.
         /// </summary>
+        [DataMember]
         public int? HIJU_CATEGORY_ID
         {
             get

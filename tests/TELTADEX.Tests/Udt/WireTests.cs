@@ -36,6 +36,7 @@ namespace TELTADEX.Tests.Udt
         [InlineData(typeof(UdtIOUchiwakeInf))]
         [InlineData(typeof(UdtIOUchiwakeDetail))]
         [InlineData(typeof(UdtIOMeisaiDetailWithPath))]
+        [InlineData(typeof(UdtMstLcaHijuCategory))]
         public void U2_RecordWithAListenerCrossesTheWireWhole(Type type)
         {
             var record = Filled(type);
