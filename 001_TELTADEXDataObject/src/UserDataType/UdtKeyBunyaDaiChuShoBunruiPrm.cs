@@ -6,6 +6,7 @@ namespace TELTADEX.DataObject.UserDataType
     /// <summary>
     /// 分野／科目別摘要使用指定のパラメータ情報
     /// </summary>
+    [DataContract]
     public class UdtKeyBunyaDaiChuShoBunruiPrm : KUserDataTypeBase
     {
         /// <summary>
