@@ -455,6 +455,7 @@ namespace TELTADEX.DataObject.UserDataType
     /// <summary>
     /// 経費項目見出内訳TBL
     /// </summary>
+    [DataContract]
     public class UdtMstKenMeisho : KUserDataTypeBase
     {
         #region 内部変数
