@@ -70,9 +70,8 @@ namespace TELTADEX.DataObject.UserDataType
                     // The limit is 34 bytes. 17 full-width characters (34 bytes) or 34 ASCII
                     // characters pass, while 18 full-width characters (36 bytes) do not. A refused
                     // value is dropped silently: the old name stays, nothing is thrown and no
-                    // notification is raised. GetByteCount throws ArgumentNullException on null,
-                    // so assigning null over a non-null name throws here.
-                    if (sjisEnc.GetByteCount(value) <= 34)
+                    // notification is raised. A null value clears the name and is not measured.
+                    if (value == null || sjisEnc.GetByteCount(value) <= 34)
                     {
                         _KOMOKU_NM = value;
                         OnPropertyChanged("KOMOKU_NM");

@@ -111,6 +111,18 @@ namespace TELTADEX.Tests.Udt
             Assert.Empty(raised);
         }
 
+        [Fact]
+        public void U10_NullClearsTheName()
+        {
+            var komoku = new UdtMstYosanKomoku { KOMOKU_NM = "外壁" };
+            var raised = Listen(komoku);
+
+            komoku.KOMOKU_NM = null;
+
+            Assert.Null(komoku.KOMOKU_NM);
+            Assert.Single(raised);
+        }
+
         [Theory]
         [InlineData('あ', 17, true)]
         [InlineData('a', 34, true)]
