@@ -30,9 +30,9 @@ namespace TELTADEX.DataObject.UserDataType
         public int ColumnGroupNo { get; set; }
 
         /// <summary>
-        /// ColumnNo has no DataMember, so it is dropped when the object is serialized and arrives
-        /// as 0 on the other side.
+        /// ColumnNo is serialized with the object so the cell keeps its column on the other side.
         /// </summary>
+        [DataMember]
         public int ColumnNo { get; set; }
 
         [DataMember]

@@ -37,6 +37,7 @@ namespace TELTADEX.Tests.Udt
         [InlineData(typeof(UdtIOUchiwakeDetail))]
         [InlineData(typeof(UdtIOMeisaiDetailWithPath))]
         [InlineData(typeof(UdtMstLcaHijuCategory))]
+        [InlineData(typeof(UdtSetsubiGaiyoTorravio))]
         public void U2_RecordWithAListenerCrossesTheWireWhole(Type type)
         {
             var record = Filled(type);
