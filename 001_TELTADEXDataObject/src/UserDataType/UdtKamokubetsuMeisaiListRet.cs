@@ -5,6 +5,7 @@ namespace TELTADEX.DataObject.UserDataType
     /// <summary>
     /// 科目別明細リストUDT
     /// </summary>
+	[System.Runtime.Serialization.DataContract]
 	public class UdtKamokubetsuMeisaiListRet : KUserDataTypeBase
     {
         /// <summary> 更新コード </summary>

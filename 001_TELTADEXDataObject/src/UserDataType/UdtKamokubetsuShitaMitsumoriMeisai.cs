@@ -6,6 +6,7 @@ namespace TELTADEX.DataObject.UserDataType
     /// <summary>
     /// [DM]科目別下見積明細用ユーザーデータ型
     /// </summary>
+    [DataContract]
     public class UdtKamokubetsuShitaMitsumoriMeisai : KUserDataTypeBase
     {
         #region メンバ変数

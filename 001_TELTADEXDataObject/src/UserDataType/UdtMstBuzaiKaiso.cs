@@ -9,6 +9,7 @@ namespace TELTADEX.DataObject.UserDataType
     /// Each setter assigns and notifies only when the new value differs, so setting the same value
     /// again raises nothing.
     /// </summary>
+    [DataContract]
     public class UdtMstBuzaiKaiso : KUserDataTypeBase
     {
         private string _UPDATE_CD;

@@ -9,6 +9,7 @@ namespace TELTADEX.DataObject.UserDataType
     /// Holds one entry of a part level. BUZAI_KAISO_NO has the same name and type as in
     /// UdtMstBuzaiKaiso.
     /// </summary>
+    [DataContract]
     public class UdtMstBuzaiKaisoDetail : KUserDataTypeBase
     {
         private string _UPDATE_CD;

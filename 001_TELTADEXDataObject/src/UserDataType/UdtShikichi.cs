@@ -8,6 +8,7 @@ namespace TELTADEX.DataObject.UserDataType {
     /// Record holding two Double bounds and two codes. Nothing here relates SHIKICHI_UE to
     /// SHIKICHI_SHITA: either may be null, and either may be set above or below the other.
     /// </summary>
+    [DataContractAttribute()]
     public class UdtShikichi : KUserDataTypeBase {
         private Nullable<Double> _SHIKICHI_UE;
         private Nullable<Double> _SHIKICHI_SHITA;

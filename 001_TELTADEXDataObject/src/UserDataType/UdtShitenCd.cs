@@ -8,6 +8,7 @@ namespace TELTADEX.DataObject.UserDataType {
     /// Record wrapping a single code string. Reassigning the same text is silent, and only a
     /// differing value, including null against "", is reported as a change.
     /// </summary>
+    [DataContractAttribute()]
     public class UdtShitenCd : KUserDataTypeBase {
         private String _SHITEN_CD;
 

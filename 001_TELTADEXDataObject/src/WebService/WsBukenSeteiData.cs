@@ -8,6 +8,7 @@ namespace TELTADEX.DataObject.WebService
     /// <summary>
     /// 物件設定取得に関わるwebServiceに使用される情報を表す
     /// </summary>
+    [DataContract]
     public class WsBukenSeteiData : KWebServiceBase
     {
         /// <summary>

@@ -8,6 +8,7 @@ namespace TELTADEX.DataObject.WebService
     /// unlike the int? project number. Every member is nullable, so a member not sent is received
     /// as null.
     /// </summary>
+    [DataContract]
     public class WsExcelrReuptake : KWebServiceBase
     {
         /// <summary>

@@ -8,6 +8,7 @@ namespace TELTADEX.DataObject.WebService
     /// <summary>
     /// パラメータ用データ
     /// </summary>
+    [DataContract]
     public class WsHanyoNamePrm : KWebServiceBase
     {
         /// <summary>

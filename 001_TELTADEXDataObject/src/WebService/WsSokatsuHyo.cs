@@ -44,6 +44,7 @@ namespace TELTADEX.DataObject.WebService
     /// Request listing property/breakdown keys, with a panel count and the previous breakdown
     /// number.
     /// </summary>
+    [DataContract]
     public class WsKeyBukenUchiwakePrm : KWebServiceBase
     {
         [DataMember]

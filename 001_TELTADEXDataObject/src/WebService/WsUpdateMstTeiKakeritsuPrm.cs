@@ -25,6 +25,7 @@ namespace TELTADEX.DataObject.WebService
     /// Batch change of quantity decimal places for one property. shosuKeta is not nullable, so it
     /// reads 0 when not set.
     /// </summary>
+    [DataContract]
     public class WsUpdateSuryoShosuKetaIkatsu
     {
         [DataMember]
