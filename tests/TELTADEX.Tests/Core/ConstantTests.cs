@@ -8,7 +8,7 @@ namespace TELTADEX.Tests.Core
 {
     public class ConstantTests
     {
-        // C7: the numbers and codes exchanged with the server and the database.
+        // The numbers and codes exchanged with the server and the database.
         [Fact]
         public void CodeValuesMatchWhatTheServerExchanges()
         {
@@ -28,7 +28,7 @@ namespace TELTADEX.Tests.Core
             Assert.Equal(3, (int)ServiceStatusConstant.A001_CHECK_SERVICE.OK);
         }
 
-        // C7: a section of the export file is named after its data class, letter for letter.
+        // A section of the export file is named after its data class, letter for letter.
         [Fact]
         public void ExportSectionNamesAreTheirClassNames()
         {

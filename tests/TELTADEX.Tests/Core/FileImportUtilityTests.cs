@@ -8,7 +8,7 @@ namespace TELTADEX.Tests.Core
 {
     public class FileImportUtilityTests
     {
-        // C2: digits after the point as the value is written, trailing zeros optionally ignored, at most 4.
+        // Digits after the point as the value is written, trailing zeros optionally ignored, at most 4.
         [Theory]
         [InlineData(null, false, null)]
         [InlineData("1.500", false, 3)]
@@ -26,7 +26,7 @@ namespace TELTADEX.Tests.Core
             }
         }
 
-        // C3: with flgJogedan the upper text wins; a lone text starts its own line only when it breaks.
+        // With flgJogedan the upper text wins; a lone text starts its own line only when it breaks.
         [Theory]
         [InlineData("X", null, true, 1)]
         [InlineData(null, "short", true, 0)]
@@ -42,7 +42,7 @@ namespace TELTADEX.Tests.Core
             Assert.Equal(expected, FileImportUtility.JudgeTekiyoKaishiGyoKbn(tekiyo1, tekiyo2, flgJogedan));
         }
 
-        // C3: a lone text over 32 Shift_JIS bytes starts its own line (full-width characters count 2).
+        // A lone text over 32 Shift_JIS bytes starts its own line (full-width characters count 2).
         [Theory]
         [InlineData('A', 32, 0)]
         [InlineData('A', 33, 1)]
@@ -57,7 +57,7 @@ namespace TELTADEX.Tests.Core
             Assert.Equal(expected, FileImportUtility.JudgeTekiyoKaishiGyoKbn(null, text, false));
         }
 
-        // C3: every row of the detail number, including a null number, gets kind 2.
+        // Every row of the detail number, including a null number, gets kind 2.
         [Fact]
         public void SetJigyoJodanMarksRowsOfTheDetailNumber()
         {
@@ -70,7 +70,7 @@ namespace TELTADEX.Tests.Core
             Assert.Equal(new int?[] { 2, null, 2, 2 }, rows.Select(r => r.TEKIYO_KAISHI_KBN));
         }
 
-        // C4: at most two lines of one chunk each, joined by CRLF; a fitting upper text keeps a CRLF.
+        // At most two lines of one chunk each, joined by CRLF; a fitting upper text keeps a CRLF.
         [Theory]
         [InlineData("ABC", null, 32, "ABC\r\n")]
         [InlineData(null, "DEF", 32, "DEF")]
@@ -86,7 +86,7 @@ namespace TELTADEX.Tests.Core
             Assert.Equal(expected, FileImportUtility.GetMeishoOrBiko(jodan, gedan, length));
         }
 
-        // C4: one line without breaks, cut to 32 Shift_JIS bytes.
+        // One line without breaks, cut to 32 Shift_JIS bytes.
         [Theory]
         [InlineData("あいうえおかきくけこ\r\nさしすせそたち", "あいうえおかきくけこさしすせそた")]
         [InlineData(null, null)]
@@ -95,7 +95,7 @@ namespace TELTADEX.Tests.Core
             Assert.Equal(expected, FileImportUtility.GetBuiMeisho(jodan));
         }
 
-        // C5: an expression has an operator and only numbers between operators; '@' also separates.
+        // An expression has an operator and only numbers between operators; '@' also separates.
         [Theory]
         [InlineData("1+2-3", true)]
         [InlineData("1.5*3", true)]

@@ -10,7 +10,7 @@ namespace TELTADEX.Tests.Core
 {
     public class ProcedureTests
     {
-        // C8: a table-style parameter is named after the data type whose rows it carries.
+        // A table-style parameter is named after the data type whose rows it carries.
         [Fact]
         public void TypeNameParametersNameTheirTypes()
         {
@@ -29,7 +29,7 @@ namespace TELTADEX.Tests.Core
             Assert.Equal(ReadGeppoOutputGraphList.PRM_SHITEN_TYPE, typeof(UdtMstShiten).Name);
         }
 
-        // C8: every declared type of the 002 classes loads and is a data type of 001 (or a sequence of one).
+        // Every declared type of the 002 classes loads and is a data type of 001 (or a sequence of one).
         [Fact]
         public void EveryResultTypeLoads()
         {

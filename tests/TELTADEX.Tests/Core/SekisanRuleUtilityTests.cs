@@ -6,7 +6,7 @@ namespace TELTADEX.Tests.Core
 {
     public class SekisanRuleUtilityTests
     {
-        // C1: one decimal place below an absolute value of 100, none from 100 on; null counts as small.
+        // One decimal place below an absolute value of 100, none from 100 on; null counts as small.
         [Theory]
         [InlineData(null, 1)]
         [InlineData("99.99", 1)]

@@ -7,7 +7,7 @@ namespace TELTADEX.Tests.Core
 {
     public class SummaryAnalysisTests
     {
-        // C6: the tab's choices keep their kind (which picks the control); unset choice lists stay null.
+        // The tab's choices keep their kind (which picks the control); unset choice lists stay null.
         [Fact]
         public void SummaryAnalysisTabCarriesChoicesByKind()
         {

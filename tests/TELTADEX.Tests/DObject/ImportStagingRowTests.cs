@@ -21,7 +21,7 @@ namespace TELTADEX.Tests.DObject
         }
 
         [Fact]
-        public void D7_SetsubiIfcRowWithPointsSurvivesABinaryCopy()
+        public void SetsubiIfcRowWithPointsSurvivesABinaryCopy()
         {
             var point = new UdtXyzZahyo();
             var row = new DObjSetsubiIfcFileWork

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TELTADEX.Tests.Ifc
 {
-    // I3: each entity class reads the attribute list of its record, from '(' to ')'.
+    // Each entity class reads the attribute list of its record, from '(' to ')'.
     public class EntityTests
     {
         private static List<byte> Attrs(string text) => Encoding.ASCII.GetBytes(text).ToList();

@@ -8,7 +8,7 @@ namespace TELTADEX.Tests.Ifc
 {
     public class FunctionTests
     {
-        // I1: the bytes between the quotes of a STEP string, decoded; escaped bytes are Shift_JIS.
+        // The bytes between the quotes of a STEP string, decoded; escaped bytes are Shift_JIS.
         [Theory]
         [InlineData("It''s", "It's")]
         [InlineData(@"C:\\dir", @"C:\dir")]
@@ -23,7 +23,7 @@ namespace TELTADEX.Tests.Ifc
             Assert.Equal(expected, Function.ConvertIfcText(Encoding.ASCII.GetBytes(literal).ToList()));
         }
 
-        // I2: whether the byte at index closes the string opened at index 1.
+        // Whether the byte at index closes the string opened at index 1.
         [Theory]
         [InlineData("('abc',$)", 5, true)]
         [InlineData("('',$)", 2, true)]
@@ -39,7 +39,6 @@ namespace TELTADEX.Tests.Ifc
             Assert.Equal(expected, Function.IsIfcTextEnd(Encoding.ASCII.GetBytes(record), 1, index));
         }
 
-        // I4
         [Fact]
         public void DeepCopy_CopiesTheListAndItsItems()
         {

@@ -7,11 +7,11 @@ using static TELTADEX.Tests.Udt.Records;
 
 namespace TELTADEX.Tests.Udt
 {
-    /// <summary>U3 project/job converters, U4 copies, U5 data-provision records, U6 detail with path.</summary>
+    /// <summary>Project/job converters, copies, data-provision records, detail with path.</summary>
     public class ConverterTests
     {
         [Fact]
-        public void U3_StoredRecordBecomesAProjectAndGoesBack()
+        public void StoredRecordBecomesAProjectAndGoesBack()
         {
             var io = new UdtIOProjectBukenInf { COLOR = 3, TATEMONO_YOUTO_NM_1 = "事務所", USE_LOGIN_ID = "u01", UPDATE_LOGIN_ID = "u99", BUKEN_NO = 7 };
 
@@ -29,7 +29,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U3_EveryMemberIsCopiedUnderItsIoName()
+        public void EveryMemberIsCopiedUnderItsIoName()
         {
             var row = Filled<UdtIOProjectBukenInf_List>();
             var buken = Filled<UdtBukenInf>();
@@ -50,7 +50,7 @@ namespace TELTADEX.Tests.Udt
         };
 
         [Fact]
-        public void U3_DownCastListRowKeepsTheRecordsMembers()
+        public void DownCastListRowKeepsTheRecordsMembers()
         {
             var io = Filled<UdtIOProjectBukenInf>();
 
@@ -61,7 +61,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U4_UndoCopyOfASummaryRowKeepsItsNote()
+        public void UndoCopyOfASummaryRowKeepsItsNote()
         {
             var row = new UdtKamokubetsuShukeiListRet { KAMOKU_CD = "A01", MEISAI_BIKO = "memo" };
 
@@ -92,7 +92,7 @@ namespace TELTADEX.Tests.Udt
         [InlineData(typeof(UdtMeisaiTekiyo))]
         [InlineData(typeof(UdtReadBeshiOyaTreeRet))]
         [InlineData(typeof(UdtShitamitsumoriGyoshaInf))]
-        public void U4_CopyConstructorCopiesEveryMember(Type type)
+        public void CopyConstructorCopiesEveryMember(Type type)
         {
             var record = Filled(type);
 
@@ -100,7 +100,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U4_GetCopyCopiesEveryMember()
+        public void GetCopyCopiesEveryMember()
         {
             var io = Filled<UdtIOProjectBukenInf>();
 
@@ -111,7 +111,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U5_TekiyoWithoutNumberTakesTheProvisionalNumberAndTheKeysKind()
+        public void TekiyoWithoutNumberTakesTheProvisionalNumberAndTheKeysKind()
         {
             var tekiyo = new UdtIOUchiwakeTekiyo { KARI_UCHIWAKE_NO = 900001, DISP_NO = 3, BUKEN_NO = 100, TEKIYO_NM = "防水" };
 
@@ -128,7 +128,7 @@ namespace TELTADEX.Tests.Udt
         [InlineData(15L, 900001L, 15L)]
         [InlineData(null, 900001L, 900001L)]
         [InlineData(null, null, null)]
-        public void U5_StoredNumberWinsOverTheProvisionalOne(long? number, long? provisional, long? expected)
+        public void StoredNumberWinsOverTheProvisionalOne(long? number, long? provisional, long? expected)
         {
             Assert.Equal(expected, new UdtDatateikyoUchiwakeTekiyoRet(new UdtIOUchiwakeTekiyo { UCHIWAKE_NO = number, KARI_UCHIWAKE_NO = provisional }).UCHIWAKE_NO);
             Assert.Equal(expected, new UdtDatateikyoUchiwakeDetailRet(new UdtIOUchiwakeDetail { UCHIWAKE_NO = number, KARI_UCHIWAKE_NO = provisional }).UCHIWAKE_NO);
@@ -139,7 +139,7 @@ namespace TELTADEX.Tests.Udt
         [Theory]
         [InlineData(null, 2)]
         [InlineData(0, 0)]
-        public void U5_KeyOnlyFillsAMissingKind(int? kind, int expected)
+        public void KeyOnlyFillsAMissingKind(int? kind, int expected)
         {
             Assert.Equal(expected, new UdtDatateikyoUchiwakeTekiyoRet(Keyed(2, new UdtIOUchiwakeTekiyo { MOTO_TEI_KBN = kind })).MOTO_TEI_KBN);
             Assert.Equal(expected, new UdtDatateikyoUchiwakeDetailRet(Keyed(2, new UdtIOUchiwakeDetail { MOTO_TEI_KBN = kind })).MOTO_TEI_KBN);
@@ -149,7 +149,7 @@ namespace TELTADEX.Tests.Udt
         static KeyValuePair<int, T> Keyed<T>(int key, T value) => new KeyValuePair<int, T>(key, value);
 
         [Fact]
-        public void U6_DetailWithPathBecomesADetail()
+        public void DetailWithPathBecomesADetail()
         {
             var withPath = new UdtIOMeisaiDetailWithPath { MEISAI_NO = 10, MEISAI_TN = 500m, TANI_NM = "m" };
 
@@ -162,7 +162,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U6_EveryMemberOfThePathRecordIsCopied()
+        public void EveryMemberOfThePathRecordIsCopied()
         {
             var withPath = Filled<UdtIOMeisaiDetailWithPath>();
 

@@ -43,7 +43,7 @@ namespace TELTADEX.Tests.Udt
                 .Select(p => p.Name).ToList();
         }
 
-        /// <summary>The I/O record's name of a job/project member (jobs-udt J1 renames).</summary>
+        /// <summary>The I/O record's name of a job/project member (the converters' renames).</summary>
         public static string IoName(string name)
         {
             switch (name)

@@ -7,11 +7,11 @@ using Xunit;
 
 namespace TELTADEX.Tests.Udt
 {
-    /// <summary>U12 defaults of requests built in code.</summary>
+    /// <summary>Defaults of requests built in code.</summary>
     public class RequestDefaultTests
     {
         [Fact]
-        public void U12_CodeBuiltDetailRequestHasItsDefaults()
+        public void CodeBuiltDetailRequestHasItsDefaults()
         {
             var r = new WsMeisaiSelect();
 
@@ -21,7 +21,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U12_OtherCodeBuiltRequestsHaveTheirDefaults()
+        public void OtherCodeBuiltRequestsHaveTheirDefaults()
         {
             var uchiwake = new WsUchiwakeSelect();
             var copy = new WsCopyUchiwakeMeisai();
@@ -34,7 +34,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U12_ReceivedRequestWithoutMembersTakesNoDefaults()
+        public void ReceivedRequestWithoutMembersTakesNoDefaults()
         {
             var xml = "<WsMeisaiSelect xmlns=\"http://schemas.datacontract.org/2004/07/TELTADEX.DataObject.WebService\"/>";
 

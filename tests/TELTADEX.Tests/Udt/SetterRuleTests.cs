@@ -8,11 +8,11 @@ using static TELTADEX.Tests.Udt.Records;
 
 namespace TELTADEX.Tests.Udt
 {
-    /// <summary>U7 LCA rows, U8 previous group, U9 blank marker, U10 name limit, U11 password.</summary>
+    /// <summary>LCA rows, previous group, blank marker, name limit, password.</summary>
     public class SetterRuleTests
     {
         [Fact]
-        public void U7_RowGivesItsDetailKeyAndABlankDummyRow()
+        public void RowGivesItsDetailKeyAndABlankDummyRow()
         {
             var row = new UdtOneClickLCASetting { BUKEN_NO = 7, SEQ_NO = 3, MEISAI_NM = "ALC板", MEISAI_TN = 1200m, LCA_BUI = "外壁", LCA_BUZAI_NM = "ALC" };
 
@@ -30,7 +30,7 @@ namespace TELTADEX.Tests.Udt
         [InlineData(null, " ", null, null, false)]
         [InlineData(null, null, null, "1", false)]
         [InlineData(5, null, null, null, false)]
-        public void U7_RowIsBlankWithoutAnyAssessmentInput(int? thickness, string material, string unit, string factor, bool blank)
+        public void RowIsBlankWithoutAnyAssessmentInput(int? thickness, string material, string unit, string factor, bool blank)
         {
             var row = new UdtOneClickLCASetting { LCA_ATSU_HENKO = thickness, LCA_BUZAI_NM = material, LCA_TANI_HENKO = unit, LCA_TANI_KANSAN_KEISU = factor };
 
@@ -38,7 +38,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U7_NullTargetFlagIsStoredAsFalse()
+        public void NullTargetFlagIsStoredAsFalse()
         {
             var row = new UdtOneClickLCASetting { LCA_TAISHO = true };
             var raised = Listen(row);
@@ -52,7 +52,7 @@ namespace TELTADEX.Tests.Udt
         [Theory]
         [InlineData(typeof(UdtMstGaiyoBunsekiJoho))]
         [InlineData(typeof(UdtMstGentani))]
-        public void U8_GroupRowRemembersThePreviousGroup(Type type)
+        public void GroupRowRemembersThePreviousGroup(Type type)
         {
             var row = (INotifyPropertyChanged)Activator.CreateInstance(type);
             int? Before() => (int?)type.GetMethod("getBeforeGroupNo").Invoke(row, null);
@@ -71,7 +71,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U9_ReenteredNameBecomesTheBlankMarker()
+        public void ReenteredNameBecomesTheBlankMarker()
         {
             var tree = new UdtMeishoTekiyoTree();
             var raised = Listen(tree);
@@ -88,7 +88,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U9_ReenteredTekiyoBecomesTheBlankMarkerWithoutNotice()
+        public void ReenteredTekiyoBecomesTheBlankMarkerWithoutNotice()
         {
             var tekiyo = new UdtMstBuzaiTekiyoInf { MOTO_TEKIYO_NM = "A" };
             var raised = Listen(tekiyo);
@@ -100,7 +100,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U10_OverLongNameIsIgnored()
+        public void OverLongNameIsIgnored()
         {
             var komoku = new UdtMstYosanKomoku { KOMOKU_NM = "外壁" };
             var raised = Listen(komoku);
@@ -112,7 +112,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U10_NullClearsTheName()
+        public void NullClearsTheName()
         {
             var komoku = new UdtMstYosanKomoku { KOMOKU_NM = "外壁" };
             var raised = Listen(komoku);
@@ -128,7 +128,7 @@ namespace TELTADEX.Tests.Udt
         [InlineData('a', 34, true)]
         [InlineData('a', 35, false)]
         [InlineData('ｱ', 34, true)] // half-width kana: one Shift_JIS byte each
-        public void U10_NameLimitIs34ShiftJisBytes(char letter, int count, bool stored)
+        public void NameLimitIs34ShiftJisBytes(char letter, int count, bool stored)
         {
             var name = new string(letter, count);
 
@@ -138,7 +138,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U11_MissingPasswordReadsAsEmpty()
+        public void MissingPasswordReadsAsEmpty()
         {
             var user = new UdtMstUser { LOGIN_ID = "u01" };
             var empty = user.USER_PASS;

@@ -9,11 +9,11 @@ using static TELTADEX.Tests.Udt.Records;
 
 namespace TELTADEX.Tests.Udt
 {
-    /// <summary>U1 change notice, U2 records carried over the service.</summary>
+    /// <summary>Change notice, records carried over the service.</summary>
     public class WireTests
     {
         [Fact]
-        public void U1_SetterNotifiesItsOwnNameOnlyOnARealChange()
+        public void SetterNotifiesItsOwnNameOnlyOnARealChange()
         {
             var tekiyo = new UdtIOMeisaiTekiyo();
             var raised = Listen(tekiyo);
@@ -38,7 +38,7 @@ namespace TELTADEX.Tests.Udt
         [InlineData(typeof(UdtIOMeisaiDetailWithPath))]
         [InlineData(typeof(UdtMstLcaHijuCategory))]
         [InlineData(typeof(UdtSetsubiGaiyoTorravio))]
-        public void U2_RecordWithAListenerCrossesTheWireWhole(Type type)
+        public void RecordWithAListenerCrossesTheWireWhole(Type type)
         {
             var record = Filled(type);
             Listen((INotifyPropertyChanged)record);
@@ -47,7 +47,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U2_MessageCarriesItsUdtListsButNotItsUnmarkedOnes()
+        public void MessageCarriesItsUdtListsButNotItsUnmarkedOnes()
         {
             var message = new WsDatateikyoRet
             {
@@ -64,7 +64,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U2_SystemMasterImportCarriesItsBehaviourSettings()
+        public void SystemMasterImportCarriesItsBehaviourSettings()
         {
             var message = new WsSystemMstImport
             {
@@ -81,7 +81,7 @@ namespace TELTADEX.Tests.Udt
         }
 
         [Fact]
-        public void U2_SerializableRecordWithAListenerCopiesByBinaryFormatter()
+        public void SerializableRecordWithAListenerCopiesByBinaryFormatter()
         {
             var romu = new UdtDatateikyoUchiwakeRomuInfRet { UCHIWAKE_NO = 15, KOSU_SHUBETSU_NM = "普通作業員" };
             Listen(romu);

@@ -44,7 +44,7 @@ namespace TELTADEX.Tests.MasterMenu
 
         static string Names(IEnumerable<UdtSedaiRet> list) => string.Join(",", list.Select(x => x.SEDAI_NM));
 
-        // V15: branch filter (blank shows all), unsaved first, then by management DISP_NO, unlinked last.
+        // Branch filter (blank shows all), unsaved first, then by management DISP_NO, unlinked last.
         [Theory]
         [InlineData("01", "NEW,R3,R5")]
         [InlineData(" ", "NEW,R3,R5,R7")]
@@ -71,7 +71,7 @@ namespace TELTADEX.Tests.MasterMenu
             Assert.Empty(vm.BuzaiTankaListNew);
         }
 
-        // V16: in new mode the name goes to one unsaved generation, inserted first, renamed afterwards.
+        // In new mode the name goes to one unsaved generation, inserted first, renamed afterwards.
         [Fact]
         public void NewModeNameRegistersOneUnsavedGeneration()
         {
@@ -131,7 +131,7 @@ namespace TELTADEX.Tests.MasterMenu
             Assert.Equal(expected, list.Single().SEDAI_NM);
         }
 
-        // V17: the kind's "New" entry whose SEDAI_NO equals the kind's selection.
+        // The kind's "New" entry whose SEDAI_NO equals the kind's selection.
         [Theory]
         [InlineData(3, "R3")]
         [InlineData(-1, null)]
@@ -176,7 +176,7 @@ namespace TELTADEX.Tests.MasterMenu
             Assert.Equal(romu, vm.RomuTankaSelectedValue);
         }
 
-        // V18: a non-empty file name counts as selected; three names are notified.
+        // A non-empty file name counts as selected; three names are notified.
         [Theory]
         [InlineData(" ", true)]
         [InlineData("", false)]
@@ -224,7 +224,6 @@ namespace TELTADEX.Tests.MasterMenu
                 && vm.ExistsSedaiKanriList && vm.ExistsSedaiList);
         }
 
-        // V19
         [Fact]
         public void FullCheckTicksTheThreeMasterGroups()
         {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TELTADEX.Tests.ViewModel
 {
-    /// <summary>The one-click LCA screen (V1-V12; V7 needs WPF).</summary>
+    /// <summary>The one-click LCA screen (its WPF view filter is not run here).</summary>
     public class OneClickLcaTests
     {
         private static readonly UdtMstLcaBui Roof = new UdtMstLcaBui { BUI_NM = "Roof" };
@@ -21,7 +21,6 @@ namespace TELTADEX.Tests.ViewModel
         private static VmOneClickLCASetting Screen(params VmOneClickLCADisp[] rows) =>
             new VmOneClickLCASetting { AllMeisaiData = new ObservableCollection<VmOneClickLCADisp>(rows) };
 
-        // V1
         [Theory]
         [InlineData("ａ１", "A1")]
         [InlineData(" Ａ－Ｂ　ｃ\t", "A-BC")]
@@ -41,7 +40,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.False(VmOneClickLCASetting.EqualStringSqlCompat("A1", "A2"));
         }
 
-        // V2
         [Fact]
         public void BuildGroupKey_JoinsElevenFieldsNormalised()
         {
@@ -72,7 +70,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.False(new VmOneClickLCASetting().EqualLcaKeyAndSeq(c, d));
         }
 
-        // V3
         [Fact]
         public void AssigningFilledAllMeisaiData_IndexesItsRows()
         {
@@ -120,7 +117,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Equal("Y", b1.LCA_BUZAI_NM);
         }
 
-        // V4
         [Theory]
         [InlineData(false, "", null, "Z", "U")]
         [InlineData(true, "N", null, "W", "I")]
@@ -150,7 +146,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Equal(new[] { "", "", "", "NO" }, rows.Select(r => r.UPDATE_CD));
         }
 
-        // V5
         [Fact]
         public void SelectedRowTaishoFlg_SetsEveryRowOfTheSelectedLine()
         {
@@ -213,7 +208,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.False(vm.SelectedRowTaishoFlg);
         }
 
-        // V6
         [Fact]
         public void SelectedBui_WritesThePartToEveryDetailRow()
         {
@@ -244,7 +238,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Equal("Wall", r2.LCA_BUI);
         }
 
-        // V8
         [Fact]
         public void AddDummyDataToAllMeisai_FillsEachLineToFiveRowsSkippingHeaders()
         {
@@ -259,7 +252,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.All(added, r => Assert.Equal(("N", true), (r.UPDATE_CD, r.IS_DUMMY_ROW == true)));
         }
 
-        // V9
         [Fact]
         public void PasteItems_OntoALongerLine_PastesThenClearsTheRest()
         {
@@ -301,7 +293,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.All(added, r => Assert.Equal(("B", "Roof"), (r.MEISAI_NM, r.LCA_BUI)));
         }
 
-        // V10
         [Theory]
         [InlineData(false, "Roof")]
         [InlineData(true, "")]
@@ -321,7 +312,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Equal(new object[] { "", null, false }, new object[] { a1.LCA_BUZAI_NM, a1.LCA_ATSU_HENKO, a1.LCA_TAISHO });
         }
 
-        // V11
         [Fact]
         public void AddKamokuKaisoRow_InsertsAHeaderBeforeEachSubjectWithANode()
         {
@@ -337,7 +327,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Equal(new[] { "NO", "NO" }, new[] { vm.AllMeisaiData[0].UPDATE_CD, vm.AllMeisaiData[3].UPDATE_CD });
         }
 
-        // V12
         [Theory]
         [InlineData("kg", " t ", "t")]
         [InlineData("kg", "  ", "kg")]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace TELTADEX.Tests.ViewModel
 {
-    /// <summary>V0, V13, V14 and V20-V26.</summary>
+    /// <summary>Notices and the other screens' view models.</summary>
     public class ViewModelTests
     {
         private static List<string> Notices(INotifyPropertyChanged source)
@@ -21,7 +21,6 @@ namespace TELTADEX.Tests.ViewModel
             return names;
         }
 
-        // V0
         [Fact]
         public void ViewModel_NotifiesARealChangeByPropertyName()
         {
@@ -34,7 +33,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Equal(new[] { "IsChecked" }, names);
         }
 
-        // V13
         [Fact]
         public void VmUchiwakeCalc_WithoutData_HasEmptyLists()
         {
@@ -65,7 +63,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.NotSame(oya[0], clone.OyaUchiwakeList.Single());
         }
 
-        // V14
         private static IEnumerable<UdtHanyoNameRet> Divisions(params int[] kbn) => kbn.Select(k => new UdtHanyoNameRet { HANYO_MEISHO_KBN = k });
 
         [Fact]
@@ -95,7 +92,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Null(vm.HOTEI_TSUBO_TN[1]);
         }
 
-        // V20
         [Fact]
         public void VmOutputGraph_CopiesEveryValueOfTheProjectRecord()
         {
@@ -123,7 +119,6 @@ namespace TELTADEX.Tests.ViewModel
             throw new NotSupportedException(type.Name);
         }
 
-        // V21
         [Fact]
         public void ShohizeiRtDisp_ShowsTheRateInPercent()
         {
@@ -145,7 +140,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Equal(new[] { "ShohizeiRtDisp" }, names);
         }
 
-        // V22
         [Fact]
         public void LoginDate_KeepsItsTextInStep()
         {
@@ -168,7 +162,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Equal(new[] { "", "", "", "" }, new[] { vm.password, vm.oldPassword, vm.newPassword1, vm.newPassword2 });
         }
 
-        // V23
         [Fact]
         public void FileData_KeepsFileSizeInStep()
         {
@@ -187,7 +180,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Null(vm.fileSize);
         }
 
-        // V24
         [Theory]
         [InlineData("LOCK_BUI")]
         [InlineData("LOCK_MEISHO")]
@@ -215,7 +207,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.False(vm.ChangeFlag);
         }
 
-        // V25
         [Theory]
         [InlineData(0.5, 1.0)]
         [InlineData(2.5, 2.5)]
@@ -225,7 +216,6 @@ namespace TELTADEX.Tests.ViewModel
             Assert.Equal(expected, new VmScale { Scale = value }.Scale);
         }
 
-        // V26
         [Fact]
         public void VmSokatsuTouUchiwake_ShowsTheStoredLevel()
         {
