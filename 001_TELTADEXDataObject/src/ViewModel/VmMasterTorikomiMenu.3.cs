@@ -908,29 +908,29 @@ namespace TELTADEX.DataObject.ViewModel
         public bool isChangingSedaiNameNewAndStringEmpty { get; set; }
 
         //ｼｽﾃﾑ共通マスタ
-        private bool ja(UdtMstSedaiKanri x) => this.shouldDispShiten(this.SelectedBaseShitenCd, x.SHITEN_CD);
+        private bool shouldDispBaseShiten(UdtMstSedaiKanri x) => this.shouldDispShiten(this.SelectedBaseShitenCd, x.SHITEN_CD);
         /// <summary>
         /// Filters by the chosen base estimate-period division; pairs with the branch filter above
         /// for the system-common list.
         /// </summary>
-        private bool jb(UdtMstSedaiKanri x) => this.shoulDispNendo(this.SelectedBaseNendoKbn, x.MITSUMORIKI_KBN);
+        private bool shouldDispBaseNendo(UdtMstSedaiKanri x) => this.shoulDispNendo(this.SelectedBaseNendoKbn, x.MITSUMORIKI_KBN);
         /// <summary>
         /// Rows with a null DISP_NO fail this test, so they can be dropped before sorting by the
         /// key below.
         /// </summary>
-        private static bool jc(UdtMstSedaiKanri x) => x.DISP_NO.HasValue;
+        private static bool hasDispNo(UdtMstSedaiKanri x) => x.DISP_NO.HasValue;
         /// <summary>
         /// Returns the nullable display number as a sort key. When used together with the test
         /// above, every key reaching the sort has a value.
         /// </summary>
-        private static int? jd(UdtMstSedaiKanri x) => x.DISP_NO;
+        private static int? getDispNo(UdtMstSedaiKanri x) => x.DISP_NO;
 
         //標準マスタ
-        private bool je(UdtMstSedaiKanri x) => this.shouldDispShiten(this.SelectedNewShitenCd, x.SHITEN_CD);
+        private bool shouldDispNewShiten(UdtMstSedaiKanri x) => this.shouldDispShiten(this.SelectedNewShitenCd, x.SHITEN_CD);
         /// <summary>
         /// Same period filter as the base side, but it reads the new-generation selection, so the
         /// base and new lists can filter differently.
         /// </summary>
-        private bool jf(UdtMstSedaiKanri x) => this.shoulDispNendo(this.SelectedNewNendoKbn, x.MITSUMORIKI_KBN);
+        private bool shouldDispNewNendo(UdtMstSedaiKanri x) => this.shoulDispNendo(this.SelectedNewNendoKbn, x.MITSUMORIKI_KBN);
     }
 }
