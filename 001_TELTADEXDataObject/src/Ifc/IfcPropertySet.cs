@@ -36,7 +36,7 @@ namespace TELTADEX.DataObject.Ifc
 
             var text2 = new List<byte>();
 
-            var z = "";
+            var property = "";
 
             // For example, "...,'Pset',$,(#5, #6)" gives ShapeType "Pset" and IDs [5,6].
             for (var i = 1; i < dataAry.Count - 1; i++)
@@ -92,10 +92,10 @@ namespace TELTADEX.DataObject.Ifc
                             // are skipped.
                             if (position == 4)
                             {
-                                z = Encoding.GetEncoding(932).GetString(wkPropertiesIDAry.ToArray());
-                                if (VBStrings.IsNumeric(z))
+                                property = Encoding.GetEncoding(932).GetString(wkPropertiesIDAry.ToArray());
+                                if (VBStrings.IsNumeric(property))
                                 {
-                                    propertiesIDAry.Add(int.Parse(z));
+                                    propertiesIDAry.Add(int.Parse(property));
                                 }
                             }
                             bracket = false;
@@ -111,10 +111,10 @@ namespace TELTADEX.DataObject.Ifc
                                 // A comma inside the list ends one reference and starts the next.
                                 if (position == 4)
                                 {
-                                    z = Encoding.GetEncoding(932).GetString(wkPropertiesIDAry.ToArray());
-                                    if (VBStrings.IsNumeric(z))
+                                    property = Encoding.GetEncoding(932).GetString(wkPropertiesIDAry.ToArray());
+                                    if (VBStrings.IsNumeric(property))
                                     {
-                                        propertiesIDAry.Add(int.Parse(z));
+                                        propertiesIDAry.Add(int.Parse(property));
                                     }
                                     wkPropertiesIDAry = new List<byte>();
                                 }
