@@ -187,19 +187,19 @@ namespace TELTADEX.Utility
             }
             else if (!string.IsNullOrEmpty(gedan))
             {
-                var jodanSplitLines = gedan.Replace("\r\n", "\n").Split(new[] { '\n' });
-                if (jodanSplitLines.Count() > 1)
+                var gedanSplitLines = gedan.Replace("\r\n", "\n").Split(new[] { '\n' });
+                if (gedanSplitLines.Count() > 1)
                 {
-                    var gedanSplit = CommonUtility.SplitString(jodanSplitLines[0], length);
-                    var jodanSplit = CommonUtility.SplitString(jodanSplitLines[1], length);
+                    var jodanSplit = CommonUtility.SplitString(gedanSplitLines[0], length);
+                    var gedanSplit = CommonUtility.SplitString(gedanSplitLines[1], length);
                     // Only this branch guards against SplitString returning an empty list; the
                     // other branches index [0] directly.
-                    var j1 = (gedanSplit.Count > 0) ? gedanSplit[0] : string.Empty;
-                    var g1 = (jodanSplit.Count > 0) ? jodanSplit[0] : string.Empty;
+                    var j1 = (jodanSplit.Count > 0) ? jodanSplit[0] : string.Empty;
+                    var g1 = (gedanSplit.Count > 0) ? gedanSplit[0] : string.Empty;
 
                     return j1 + "\r\n" + g1;
                 }
-                else if (jodanSplitLines.Count() == 1)
+                else if (gedanSplitLines.Count() == 1)
                 {
                     var splitData = CommonUtility.SplitString(gedan, length);
                     if (splitData.Count > 1)
