@@ -84,31 +84,31 @@ namespace TELTADEX.DataObject.ViewModel
         /// 比較元元情報構造体
         /// </summary>
         [DataMember]
-        public UdtIOMeisaiInf HikakuMotoInf { get { return this._HikakuMotoInf; } set { if ((object)this._HikakuMotoInf != (object)value) { this._HikakuMotoInf = value; OnPropertyChanged("HikakuMotoInf"); } } }
+        public UdtIOMeisaiInf HikakuMotoInf { get { return this._HikakuMotoInf; } set { if (this._HikakuMotoInf != value) { this._HikakuMotoInf = value; OnPropertyChanged("HikakuMotoInf"); } } }
 
         /// <summary>
         /// 比較元明細情報構造体
         /// </summary>
         [DataMember]
-        public UdtIOMeisaiDetail HikakuMotoDetail { get { return this._HikakuMotoDetail; } set { if ((object)this._HikakuMotoDetail != (object)value) { this._HikakuMotoDetail = value; OnPropertyChanged("HikakuMotoDetail"); } } }
+        public UdtIOMeisaiDetail HikakuMotoDetail { get { return this._HikakuMotoDetail; } set { if (this._HikakuMotoDetail != value) { this._HikakuMotoDetail = value; OnPropertyChanged("HikakuMotoDetail"); } } }
 
         /// <summary>
         /// 比較元摘要なうえ構造体
         /// </summary>
         [DataMember]
-        public UdtIOMeisaiTekiyo HikakuMotoTekiyoUpper { get { return this._HikakuMotoTekiyoUpper; } set { if ((object)this._HikakuMotoTekiyoUpper != (object)value) { this._HikakuMotoTekiyoUpper = value; OnPropertyChanged("HikakuMotoTekiyoUpper"); } } }
+        public UdtIOMeisaiTekiyo HikakuMotoTekiyoUpper { get { return this._HikakuMotoTekiyoUpper; } set { if (this._HikakuMotoTekiyoUpper != value) { this._HikakuMotoTekiyoUpper = value; OnPropertyChanged("HikakuMotoTekiyoUpper"); } } }
 
         /// <summary>
         /// 比較元摘要下段構造体
         /// </summary>
         [DataMember]
-        public UdtIOMeisaiTekiyo HikakuMotoTekiyoLower{ get { return this._HikakuMotoTekiyoLower; } set { if ((object)this._HikakuMotoTekiyoLower != (object)value) { this._HikakuMotoTekiyoLower = value; OnPropertyChanged("HikakuMotoTekiyoLower"); } } }
+        public UdtIOMeisaiTekiyo HikakuMotoTekiyoLower{ get { return this._HikakuMotoTekiyoLower; } set { if (this._HikakuMotoTekiyoLower != value) { this._HikakuMotoTekiyoLower = value; OnPropertyChanged("HikakuMotoTekiyoLower"); } } }
 
         /// <summary>
         /// 比較元加工追加情報
         /// </summary>
         [DataMember]
-        public UdtIOMeisaiDALRIVOBiko HikakuMotoDALRIVOBiko { get { return this._HikakuMotoDALRIVOBiko; } set { if ((object)this._HikakuMotoDALRIVOBiko != (object)value) { this._HikakuMotoDALRIVOBiko = value; OnPropertyChanged("HikakuMotoDALRIVOBiko"); } } }
+        public UdtIOMeisaiDALRIVOBiko HikakuMotoDALRIVOBiko { get { return this._HikakuMotoDALRIVOBiko; } set { if (this._HikakuMotoDALRIVOBiko != value) { this._HikakuMotoDALRIVOBiko = value; OnPropertyChanged("HikakuMotoDALRIVOBiko"); } } }
 
         /// <summary>
         /// 採用業者名

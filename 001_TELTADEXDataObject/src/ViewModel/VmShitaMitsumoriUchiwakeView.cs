@@ -29,19 +29,19 @@ namespace TELTADEX.DataObject.ViewModel
         /// 比較元の情報
         /// </summary>
         [DataMember]
-        public UdtIOUchiwakeInf HikakuMotoInf { get { return this._HikakuMotoInf; } set { if ((object)this._HikakuMotoInf != (object)value) { this._HikakuMotoInf = value; OnPropertyChanged("HikakuMotoInf"); } } }
+        public UdtIOUchiwakeInf HikakuMotoInf { get { return this._HikakuMotoInf; } set { if (this._HikakuMotoInf != value) { this._HikakuMotoInf = value; OnPropertyChanged("HikakuMotoInf"); } } }
 
         /// <summary>
         /// 比較元となる内訳の情報
         /// </summary>
         [DataMember]
-        public UdtIOUchiwakeDetail HikakuMotoDetail { get { return this._HikakuMotoDetail; } set { if ((object)this._HikakuMotoDetail != (object)value) { this._HikakuMotoDetail = value; OnPropertyChanged("HikakuMotoDetail"); } } }
+        public UdtIOUchiwakeDetail HikakuMotoDetail { get { return this._HikakuMotoDetail; } set { if (this._HikakuMotoDetail != value) { this._HikakuMotoDetail = value; OnPropertyChanged("HikakuMotoDetail"); } } }
 
         /// <summary>
         /// 比較元となる摘要欄控え
         /// </summary>
         [DataMember]
-        public VmSplitValue HikakuMotoTekiyo { get { return this._HikakuMotoTekiyo; } set { if ((object)this._HikakuMotoTekiyo != (object)value) { this._HikakuMotoTekiyo = value; OnPropertyChanged("HikakuMotoTekiyo"); } } }
+        public VmSplitValue HikakuMotoTekiyo { get { return this._HikakuMotoTekiyo; } set { if (this._HikakuMotoTekiyo != value) { this._HikakuMotoTekiyo = value; OnPropertyChanged("HikakuMotoTekiyo"); } } }
         #endregion
     }
 }

@@ -40,7 +40,7 @@ namespace TELTADEX.DataObject.ViewModel
             // Sets the display copy through the backing field, not the property. No change
             // notification is raised during construction, and the stored level is not written back
             // a second time.
-            this._SOKATSU_TOU_HYOJI_KAISO_KBN_DISP = udt.SOKATSU_TOU_HYOJI_KAISO_KBN == null ? (Decimal?)null : (Decimal?)udt.SOKATSU_TOU_HYOJI_KAISO_KBN;
+            this._SOKATSU_TOU_HYOJI_KAISO_KBN_DISP = udt.SOKATSU_TOU_HYOJI_KAISO_KBN == null ? null : udt.SOKATSU_TOU_HYOJI_KAISO_KBN;
         }
 
         #region - Windows表示用 -
@@ -93,12 +93,12 @@ namespace TELTADEX.DataObject.ViewModel
                     // The explicit conversion to int? drops any fraction toward zero, so 2.7 is
                     // stored as 2. A value outside the Int32 range throws OverflowException before
                     // anything is changed.
-                    this._SOKATSU_TOU_HYOJI_KAISO_KBN_DISP = value == null ? (int?)null : (int?)value;
+                    this._SOKATSU_TOU_HYOJI_KAISO_KBN_DISP = value == null ? null : (int?)value;
                     base.OnPropertyChanged("SOKATSU_TOU_HYOJI_KAISO_KBN_DISP");
                     // Notification for the display value is raised before the stored level is
                     // updated. A handler that reads the stored level at that moment still sees the
                     // old number.
-                    this.SOKATSU_TOU_HYOJI_KAISO_KBN = value == null ? (int?)null : (int?)value;
+                    this.SOKATSU_TOU_HYOJI_KAISO_KBN = value == null ? null : (int?)value;
                 }
             }
         }
