@@ -40,63 +40,63 @@ namespace TELTADEX.DataObject.ViewModel
             {
                 // Items 900 to 908 each pair one IsSelected flag with one Base...Text property.
                 // Adding a table in this range needs a new case with both of them.
-                case 900:
+                case (int)MASTER_KBN.BUZAI_KAISO:
                     // The local name is overwritten here, so the generation lookup result is
                     // discarded for this item.
                     name = IsSelectedBuzaiKaiso ? ExcelFileText : SysCommonBaseName;
                     BaseBuzaiKaisoText = name;
                     break;
-                case 901:
+                case (int)MASTER_KBN.BUZAI_MEISHO:
                     name = IsSelectedBuzaiMeisho ? ExcelFileText : SysCommonBaseName;
                     BaseBuzaiMeishoText = name;
                     break;
-                case 902:
+                case (int)MASTER_KBN.BUZAI_TEKIYO:
                     name = IsSelectedBuzaiTekiyo ? ExcelFileText : SysCommonBaseName;
                     BaseBuzaiTekiyoText = name;
                     break;
-                case 903:
+                case (int)MASTER_KBN.BUZAI_DETAIL:
                     name = IsSelectedBuzaiDetail ? ExcelFileText : SysCommonBaseName;
                     BaseBuzaiDetailText = name;
                     break;
-                case 904:
+                case (int)MASTER_KBN.YOTO:
                     name = IsSelectedYoto ? ExcelFileText : SysCommonBaseName;
                     BaseYotoText = name;
                     break;
-                case 905:
+                case (int)MASTER_KBN.SEKO:
                     name = IsSelectedSeko ? ExcelFileText : SysCommonBaseName;
                     BaseSekoText = name;
                     break;
-                case 906:
+                case (int)MASTER_KBN.KOSU_SHUBETSU:
                     name = IsSelectedKosuShubetsu ? ExcelFileText : SysCommonBaseName;
                     BaseKosuShubetsuText = name;
                     break;
-                case 907:
+                case (int)MASTER_KBN.TANI:
                     name = IsSelectedTani ? ExcelFileText : SysCommonBaseName;
                     BaseTaniText = name;
                     break;
-                case 908:
+                case (int)MASTER_KBN.TANI_HENKAN:
                     name = IsSelectedTaniHenkan ? ExcelFileText : SysCommonBaseName;
                     BaseTaniHenkanText = name;
                     break;
                 // Items 1 to 18 keep the generation name unless their flag is set. Example: item 1
                 // with IsSelectedBuzaiTanka false and a generation named by SEDAI_NM shows that
                 // name; with the flag true it shows ExcelFileText.
-                case 1:
+                case (int)MASTER_KBN.BUZAI_TANKA:
                     if (IsSelectedBuzaiTanka) { name = ExcelFileText; }
                     BaseBuzaiTankaText = name;
                     break;
-                case 2:
+                case (int)MASTER_KBN.YOTO_SEKO_BUGAKARI:
                     if (IsSelectedYotoSekoBetsuBugakari) { name = ExcelFileText; }
                     BaseYotoSekoBugakariText = name;
                     break;
-                case 5:
+                case (int)MASTER_KBN.ROMU_TANKA:
                     if (IsSelectedRomuTanka) { name = ExcelFileText; }
                     BaseRomuTankaText = name;
                     break;
                 // Item 7 feeds two labels from one generation lookup. Both start from the same
                 // name, then each is switched to the workbook on its own flag, so one can show the
                 // workbook while the other shows the generation.
-                case 7:
+                case (int)MASTER_KBN.ISHIKIMONO:
                     // Both labels are assigned before the flag checks. Reversing the order would
                     // let the generation name overwrite a workbook label that was already set.
                     BaseBuzaiIshikiText = name;
@@ -104,31 +104,31 @@ namespace TELTADEX.DataObject.ViewModel
                     if (IsSelectedBuzaiIshiki) { BaseBuzaiIshikiText = ExcelFileText; }
                     if (IsSelectedYotoSekoIshiki) { BaseYotoSekoIshikiText = ExcelFileText; }
                     break;
-                case 9:
+                case (int)MASTER_KBN.INJIJUN:
                     if (IsSelectedInjiJun) { name = ExcelFileText; }
                     BaseInjiJunText = name;
                     break;
-                case 11:
+                case (int)MASTER_KBN.ISHIKI_SHUYAKU:
                     if (IsSelectedIshikiShuyaku) { name = ExcelFileText; }
                     BaseIshikishuyakuText = name;
                     break;
-                case 12:
+                case (int)MASTER_KBN.KAISO_HASU_CHOSEI:
                     if (IsSelectedKaisoHasuChosei) { name = ExcelFileText; }
                     BaseKaisoHasuChoseiText = name;
                     break;
-                case 14:
+                case (int)MASTER_KBN.KINGAI:
                     if (IsSelectedKingai) { name = ExcelFileText; }
                     BaseKinGaiText = name;
                     break;
-                case 16:
+                case (int)MASTER_KBN.YAKAN:
                     if (IsSelectedYakanKbn) { name = ExcelFileText; }
                     BaseYakanKbnText = name;
                     break;
-                case 17:
+                case (int)MASTER_KBN.GAIBU_BUZAI_HENKAN:
                     if (IsSelectedGaibuBuzaiHenkan) { name = ExcelFileText; }
                     BaseGaibuBuzaiHenkanText = name;
                     break;
-                case 18:
+                case (int)MASTER_KBN.SHUMOKU:
                     if (IsSelectedShumokuKamokuSaimoku) { name = ExcelFileText; }
                     BaseShumokuKamokuSaimokuText = name;
                     break;

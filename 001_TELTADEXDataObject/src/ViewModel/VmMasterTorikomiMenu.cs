@@ -46,9 +46,9 @@ namespace TELTADEX.DataObject.ViewModel
                 //件数が0件なら処理しない（明示的にLinq実行）
                 if (!this.existsClloection(this.SedaiKanriDetailList)) return;
                 // 予想世代の場合は value のみ書き換える。
-                if (kbn == 26)
+                if (kbn == (int)MASTER_KBN.YOSO)
                 {
-                    // Kind 26 is matched by the selected forecast generation number instead of
+                    // YOSO is matched by the selected forecast generation number instead of
                     // through the management detail list, and only the name is rewritten.
                     var valueSedai = enumerable.FirstOrDefault(x => x.SEDAI_NO == this.NewYosoSelectedValue);
                     if (valueSedai != null)
