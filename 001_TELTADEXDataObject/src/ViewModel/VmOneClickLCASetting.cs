@@ -1173,13 +1173,14 @@ namespace TELTADEX.DataObject.ViewModel
                         // template for the new dummy rows.
                         var detail = minLength > 0 ? arraySaki[0] : tmpList[i + j];
 
-                        // Dummy rows are added from arraySaki.Length+1 to 5. The extra source rows
-                        // beyond the size of the target are not pasted.
+                        // Dummy rows are added from arraySaki.Length+1 to 5, and the source rows
+                        // beyond the size of the target are pasted onto them.
                         for (var k = arraySaki.Length; k < 5; k++)
                         {
                             var dummy = VmOneClickLCADisp.CreateDummyData(detail);
                             dummy.LCA_DISP_NO = k + 1;
                             this.AllMeisaiData.Add(dummy);
+                            if (k < moto.Count) this.pasteCopiedItemToLcaDetail(moto[k], dummy);
                         }
                     }
                     else if (arraySaki.Length == moto.Count)

@@ -273,7 +273,7 @@ namespace TELTADEX.Tests.ViewModel
         }
 
         [Fact]
-        public void PasteItems_OntoAShorterLine_AddsDummyRowsAndSkipsLinesPastTheEnd()
+        public void PasteItems_OntoAShorterLine_PastesTheRestIntoNewRowsAndSkipsLinesPastTheEnd()
         {
             var a = Enumerable.Range(1, 4).Select(i => Row("A", i, "X" + i, "Roof")).ToArray();
             var b1 = Row("B", 1, "b1", "Wall");
@@ -291,6 +291,8 @@ namespace TELTADEX.Tests.ViewModel
             var added = vm.AllMeisaiData.Skip(6).ToList();
             Assert.Equal(new int?[] { 3, 4, 5 }, added.Select(r => r.LCA_DISP_NO));
             Assert.All(added, r => Assert.Equal(("B", "Roof"), (r.MEISAI_NM, r.LCA_BUI)));
+            Assert.Equal(new[] { "X3", "X4", null }, added.Select(r => r.LCA_BUZAI_NM));
+            Assert.Equal(new[] { "I", "I", "N" }, added.Select(r => r.UPDATE_CD));
         }
 
         [Theory]
